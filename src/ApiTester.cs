@@ -3,6 +3,13 @@ using System.Runtime.InteropServices;
 namespace Api
 {
     /// <summary>
+    /// The callback that every asynchronous import takes. The library calls it with a result code
+    /// and the result text, which it hands over as a UTF-16 string.
+    /// </summary>
+    [UnmanagedFunctionPointer(CallingConvention.Cdecl, CharSet = CharSet.Unicode)]
+    delegate void exportViplexCallback(int code, string data);
+
+    /// <summary>
     /// Static holder for P/Invoke declarations into viplexcore.dll. The library loads on the first
     /// call to any of these methods, not when the class is loaded. If it cannot be found at that
     /// point, that call throws DllNotFoundException. Each declaration is resolved separately on its
