@@ -3,8 +3,9 @@
  * It exports each entry point that src/ApiTester.cs names and answers from the request alone:
  * every call that takes a callback is answered through it at once, with code 0 and the UTF-16
  * text {"api":"<entry point>","data":<request>}, or {"api":"<entry point>"} for a call with no
- * request. An nvSet<X> or nvset<X> call keeps its request under <X>, and a later nvGet<X> or
- * nvget<X> call answers with the kept text in place of its own. nvInitW accepts any existing
+ * request. An nvSet<X> or nvset<X> call keeps its request under <X>, or under its getter's <X>
+ * where the two exports are spelled apart, and a later nvGet<X> or nvget<X> call answers with
+ * the kept text in place of its own. nvInitW accepts any existing
  * directory and checks no credentials. The cloud link keeps its two callbacks until it is ended.
  * No threads, network or files.
  */
@@ -22,6 +23,12 @@ struct setting
     struct setting *next;
     const char *key;
     char *text;
+};
+
+/* Setters whose <X> is spelled apart from their getter's, each with the getter's <X>. */
+static const char *const renamed[][2] = {
+    {"CurrentResolutioAsyncW", "CurrentResolutionAsyncW"},
+    {"ScreenPowerPolicy0x99AsyncW", "ScreenPowerPolicyFor0x99AsyncW"},
 };
 
 static struct setting *settings;
@@ -57,15 +64,19 @@ static char16_t *utf16(const char *s)
 static void answer(const char *api, const char *data, callback first, callback cb)
 {
     int set = !strncasecmp(api, "nvset", 5), get = !strncasecmp(api, "nvget", 5);
+    const char *key = api + 5;
+    for (size_t i = 0; set && i < sizeof renamed / sizeof *renamed; i++)
+        if (!strcmp(key, renamed[i][0]))
+            key = renamed[i][1];
     struct setting *kept = settings;
-    while ((set || get) && kept && strcmp(kept->key, api + 5))
+    while ((set || get) && kept && strcmp(kept->key, key))
         kept = kept->next;
     if (set)
     {
         if (!kept)
         {
             kept = calloc(1, sizeof *kept);
-            kept->key = api + 5;
+            kept->key = key;
             kept->next = settings;
             settings = kept;
         }

@@ -50,6 +50,9 @@ namespace Api
             ApiTester.NvSetVolumeAsyncW(Bytes(volume), record);
             ApiTester.NvGetVolumeAsyncW(Bytes("{\"sn\":\"T1\"}"), record);
             Assert.Equal("{\"api\":\"nvGetVolumeAsyncW\",\"data\":" + volume + "}", answers[1]);
+            ApiTester.NvSetCurrentResolutioAsyncW(Bytes("{\"sn\":\"T1\",\"width\":1920}"), record);
+            ApiTester.NvGetCurrentResolutionAsyncW(Bytes("{\"sn\":\"T1\"}"), record);
+            Assert.Equal("{\"api\":\"nvGetCurrentResolutionAsyncW\",\"data\":{\"sn\":\"T1\",\"width\":1920}}", answers[3]);
         }
 
         [Fact]
